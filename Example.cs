@@ -17,9 +17,9 @@ TextLoading loading = loadingObject.AddComponent<TextLoading>();
 for (int frame = 1; frame <= 10; frame++)
 {
     MonoBehaviour.print(loadingText.text);
-    if (frame == 8)
+    if (frame == 8 || frame == 9)
     {
-        loading.SendMessage("OnDisable");
+        loading.SendMessage(frame == 8 ? "OnDisable" : "OnEnable");
     }
     loading.Update(0.15f);
 }

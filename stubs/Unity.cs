@@ -46,6 +46,7 @@ namespace UnityEngine
             T component = new T { gameObject = this };
             components.Add(component);
             component.SendMessage("Awake");
+            component.SendMessage("OnEnable");
             component.SendMessage("Start");
             return component;
         }

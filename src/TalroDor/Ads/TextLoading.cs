@@ -16,7 +16,7 @@ namespace TalroDor.Ads
             text = GetComponent<Text>();
         }
 
-        private void Start()
+        private void OnEnable()
         {
             StartCoroutine(ChangeText());
         }
